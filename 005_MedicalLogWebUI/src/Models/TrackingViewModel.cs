@@ -1,0 +1,19 @@
+namespace MedicalLog.WebUI.Models
+{
+    public class TrackingViewModel
+    {
+        public string Name;
+        public string LastName;
+        public string IdentificationNumber;
+        public int CurrentTime;
+        public TrackingViewModel() { }
+
+        public TrackingViewModel(string pName, string pLastName, string pIdetificationNumber, int pCurrentTime)
+        {
+            this.Name = pName;
+            this.LastName = pLastName;
+            this.IdentificationNumber = pIdetificationNumber;
+            this.CurrentTime = pCurrentTime;
+        }
+    }
+}
