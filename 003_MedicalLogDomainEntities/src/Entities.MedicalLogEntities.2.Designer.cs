@@ -1,10 +1,10 @@
 namespace MedicalLog.Domain.Entities {
     using System;
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="LabTest")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="LabTest")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class LabTest : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class LabTest : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static LabTest CreateLabTest(int id, int idEmergency, global::System.DateTime date, string description, int idTestList) {
             LabTest labTest = new LabTest();
             labTest.Id = id;
@@ -14,7 +14,7 @@ namespace MedicalLog.Domain.Entities {
             labTest.IdTestList = idTestList;
             return labTest;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -23,13 +23,13 @@ namespace MedicalLog.Domain.Entities {
             set {
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
         }
         private int _Id;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdEmergency {
             get {
@@ -37,12 +37,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdEmergency");
-                this._IdEmergency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdEmergency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdEmergency");
             }
         }
         private int _IdEmergency;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Date {
             get {
@@ -50,12 +50,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Date");
-                this._Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Date");
             }
         }
         private global::System.DateTime _Date;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description {
             get {
@@ -63,12 +63,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Description");
             }
         }
         private string _Description;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdTestList {
             get {
@@ -76,65 +76,65 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdTestList");
-                this._IdTestList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdTestList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdTestList");
             }
         }
         private int _IdTestList;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_LabTests", "EmergencyForm")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_LabTests", "EmergencyForm")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public EmergencyForm EmergencyForm {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EmergencyForm> EmergencyFormReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EmergencyForm> EmergencyFormReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<EmergencyForm>("MedicalLogModel.FK_LabTests_LabTests", "EmergencyForm", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_TestList", "TestList")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_TestList", "TestList")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public TestList TestList {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<TestList> TestListReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TestList> TestListReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<TestList>("MedicalLogModel.FK_LabTests_TestList", "TestList", value);
                 }
             }
         }
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Patient")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Patient")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Patient : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Patient : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static Patient CreatePatient(int id, string name, string lastName, bool active) {
             Patient patient = new Patient();
             patient.Id = id;
@@ -143,7 +143,7 @@ namespace MedicalLog.Domain.Entities {
             patient.Active = active;
             return patient;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -152,13 +152,13 @@ namespace MedicalLog.Domain.Entities {
             set {
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
         }
         private int _Id;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
             get {
@@ -166,12 +166,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
         private string _Name;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName {
             get {
@@ -179,12 +179,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("LastName");
-                this._LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
             }
         }
         private string _LastName;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Telephone {
             get {
@@ -192,12 +192,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Telephone");
-                this._Telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Telephone");
             }
         }
         private string _Telephone;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Celphone {
             get {
@@ -205,12 +205,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Celphone");
-                this._Celphone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Celphone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Celphone");
             }
         }
         private string _Celphone;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Address {
             get {
@@ -218,12 +218,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
         private string _Address;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateofBirth {
             get {
@@ -231,12 +231,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("DateofBirth");
-                this._DateofBirth = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DateofBirth = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateofBirth");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DateofBirth;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdentificationNumber {
             get {
@@ -244,12 +244,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdentificationNumber");
-                this._IdentificationNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._IdentificationNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("IdentificationNumber");
             }
         }
         private string _IdentificationNumber;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> Gender {
             get {
@@ -257,12 +257,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Gender");
-                this._Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Gender");
             }
         }
         private global::System.Nullable<bool> _Gender;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Passport {
             get {
@@ -270,12 +270,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Passport");
-                this._Passport = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Passport = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Passport");
             }
         }
         private string _Passport;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Active {
             get {
@@ -283,12 +283,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Active");
-                this._Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Active");
             }
         }
         private bool _Active;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> IdInsurance {
             get {
@@ -296,12 +296,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdInsurance");
-                this._IdInsurance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdInsurance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdInsurance");
             }
         }
         private global::System.Nullable<int> _IdInsurance;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ArrivalDate {
             get {
@@ -309,75 +309,75 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("ArrivalDate");
-                this._ArrivalDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ArrivalDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ArrivalDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _ArrivalDate;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Patient", "EmergencyForm")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Patient", "EmergencyForm")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EmergencyForm> EmergencyForms {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmergencyForm> EmergencyForms {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Patient", "EmergencyForm");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Patient", "EmergencyForm");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Patient", "EmergencyForm", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Patient", "EmergencyForm", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Patient_Insurance", "Insurance")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Patient_Insurance", "Insurance")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Insurance Insurance {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Insurance> InsuranceReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Insurance> InsuranceReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Insurance>("MedicalLogModel.FK_Patient_Insurance", "Insurance", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Tutor_Patient", "Tutor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Tutor_Patient", "Tutor")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Tutor> Tutors {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Tutor> Tutors {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Tutor>("MedicalLogModel.FK_Tutor_Patient", "Tutor");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Tutor>("MedicalLogModel.FK_Tutor_Patient", "Tutor");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Tutor>("MedicalLogModel.FK_Tutor_Patient", "Tutor", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Tutor>("MedicalLogModel.FK_Tutor_Patient", "Tutor", value);
                 }
             }
         }
     }
 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="TestList")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="TestList")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TestList : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class TestList : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static TestList CreateTestList(int id) {
             TestList testList = new TestList();
             testList.Id = id;
             return testList;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -386,13 +386,13 @@ namespace MedicalLog.Domain.Entities {
             set {
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
         }
         private int _Id;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TestName {
             get {
@@ -400,31 +400,31 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("TestName");
-                this._TestName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._TestName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TestName");
             }
         }
         private string _TestName;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_TestList", "LabTests")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_TestList", "LabTests")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LabTest> LabTests {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LabTest> LabTests {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_TestList", "LabTests");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_TestList", "LabTests");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_TestList", "LabTests", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_TestList", "LabTests", value);
                 }
             }
         }
     }
 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Tutor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Tutor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Tutor : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Tutor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static Tutor CreateTutor(int idTutor, string name, string lastName) {
             Tutor tutor = new Tutor();
             tutor.IdTutor = idTutor;
@@ -432,7 +432,7 @@ namespace MedicalLog.Domain.Entities {
             tutor.LastName = lastName;
             return tutor;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdTutor {
             get {
@@ -441,13 +441,13 @@ namespace MedicalLog.Domain.Entities {
             set {
                 if ((this._IdTutor != value)) {
                     this.ReportPropertyChanging("IdTutor");
-                    this._IdTutor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdTutor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdTutor");
                 }
             }
         }
         private int _IdTutor;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
             get {
@@ -455,12 +455,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
         private string _Name;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName {
             get {
@@ -468,12 +468,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("LastName");
-                this._LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
             }
         }
         private string _LastName;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Telephone {
             get {
@@ -481,12 +481,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Telephone");
-                this._Telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Telephone");
             }
         }
         private string _Telephone;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Celphone {
             get {
@@ -494,12 +494,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Celphone");
-                this._Celphone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Celphone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Celphone");
             }
         }
         private string _Celphone;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Address {
             get {
@@ -507,12 +507,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
         private string _Address;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Passport {
             get {
@@ -520,12 +520,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Passport");
-                this._Passport = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Passport = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Passport");
             }
         }
         private string _Passport;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string IdentificationNumber {
             get {
@@ -533,12 +533,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdentificationNumber");
-                this._IdentificationNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._IdentificationNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("IdentificationNumber");
             }
         }
         private string _IdentificationNumber;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> IdPatient {
             get {
@@ -546,41 +546,41 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdPatient");
-                this._IdPatient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdPatient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdPatient");
             }
         }
         private global::System.Nullable<int> _IdPatient;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Tutor_Patient", "Patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Tutor_Patient", "Patient")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Patient Patient {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Patient> PatientReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Patient> PatientReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Patient>("MedicalLogModel.FK_Tutor_Patient", "Patient", value);
                 }
             }
         }
     }
 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="VitalSing")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="VitalSing")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VitalSing : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class VitalSing : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static VitalSing CreateVitalSing(int id, int idVitalSignsList, int idEmergencyForm) {
             VitalSing vitalSing = new VitalSing();
             vitalSing.Id = id;
@@ -588,7 +588,7 @@ namespace MedicalLog.Domain.Entities {
             vitalSing.IdEmergencyForm = idEmergencyForm;
             return vitalSing;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -597,13 +597,13 @@ namespace MedicalLog.Domain.Entities {
             set {
                 if ((this._Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
         }
         private int _Id;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdVitalSignsList {
             get {
@@ -611,12 +611,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdVitalSignsList");
-                this._IdVitalSignsList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdVitalSignsList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdVitalSignsList");
             }
         }
         private int _IdVitalSignsList;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdEmergencyForm {
             get {
@@ -624,12 +624,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("IdEmergencyForm");
-                this._IdEmergencyForm = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdEmergencyForm = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdEmergencyForm");
             }
         }
         private int _IdEmergencyForm;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date {
             get {
@@ -637,12 +637,12 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Date");
-                this._Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Date");
             }
         }
         private global::System.Nullable<global::System.DateTime> _Date;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description {
             get {
@@ -650,56 +650,56 @@ namespace MedicalLog.Domain.Entities {
             }
             set {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
         private string _Description;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings", "EmergencyForm")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings", "EmergencyForm")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public EmergencyForm EmergencyForm {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<EmergencyForm> EmergencyFormReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EmergencyForm> EmergencyFormReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<EmergencyForm>("MedicalLogModel.FK_VitalSings_VitalSings", "EmergencyForm", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings1", "VitalSingList")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings1", "VitalSingList")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public VitalSingList VitalSingList {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<VitalSingList> VitalSingListReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<VitalSingList> VitalSingListReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<VitalSingList>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSingList", value);
                 }
             }
         }

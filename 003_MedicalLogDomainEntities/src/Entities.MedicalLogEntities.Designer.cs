@@ -5,16 +5,16 @@ namespace MedicalLog.Domain.Entities {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class MedicalLogEntities : global::System.Data.Objects.ObjectContext {
-        private global::System.Data.Objects.ObjectSet<Doctor> _Doctors;
-        private global::System.Data.Objects.ObjectSet<EmergencyForm> _EmergencyForms;
-        private global::System.Data.Objects.ObjectSet<Insurance> _Insurances;
-        private global::System.Data.Objects.ObjectSet<LabTest> _LabTests;
-        private global::System.Data.Objects.ObjectSet<Patient> _Patients;
-        private global::System.Data.Objects.ObjectSet<TestList> _TestLists;
-        private global::System.Data.Objects.ObjectSet<Tutor> _Tutors;
-        private global::System.Data.Objects.ObjectSet<VitalSingList> _VitalSingLists;
-        private global::System.Data.Objects.ObjectSet<VitalSing> _VitalSings;
+    public class MedicalLogEntities : global::System.Data.Entity.Core.Objects.ObjectContext {
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Doctor> _Doctors;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<EmergencyForm> _EmergencyForms;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Insurance> _Insurances;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<LabTest> _LabTests;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Patient> _Patients;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<TestList> _TestLists;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Tutor> _Tutors;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<VitalSingList> _VitalSingLists;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<VitalSing> _VitalSings;
     #region Construtores
     /// <summary>
     /// Inicializa um novo contexto de objeto MedicalLogEntities do MedicalLogModel.MedicalLogEntities usando a cadeia de conexão MedicalLogEntities localizada na seção de configuração do aplicativo 'MedicalLogEntities.
@@ -33,7 +33,7 @@ namespace MedicalLog.Domain.Entities {
     /// <summary>
     /// Inicializa um novo contexto de objeto MedicalLogEntities com base em um objeto EntityConnection.
     /// </summary>
-    public MedicalLogEntities(global::System.Data.EntityClient.EntityConnection connection) : 
+    public MedicalLogEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
             base(connection, "MedicalLogEntities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -42,7 +42,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Doctor> Doctors {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Doctor> Doctors {
             get {
                 if ((this._Doctors == null)) {
                     this._Doctors = base.CreateObjectSet<Doctor>("Doctors");
@@ -53,7 +53,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<EmergencyForm> EmergencyForms {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<EmergencyForm> EmergencyForms {
             get {
                 if ((this._EmergencyForms == null)) {
                     this._EmergencyForms = base.CreateObjectSet<EmergencyForm>("EmergencyForms");
@@ -64,7 +64,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Insurance> Insurances {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Insurance> Insurances {
             get {
                 if ((this._Insurances == null)) {
                     this._Insurances = base.CreateObjectSet<Insurance>("Insurances");
@@ -75,7 +75,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<LabTest> LabTests {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<LabTest> LabTests {
             get {
                 if ((this._LabTests == null)) {
                     this._LabTests = base.CreateObjectSet<LabTest>("LabTests");
@@ -86,7 +86,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Patient> Patients {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Patient> Patients {
             get {
                 if ((this._Patients == null)) {
                     this._Patients = base.CreateObjectSet<Patient>("Patients");
@@ -97,7 +97,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<TestList> TestLists {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<TestList> TestLists {
             get {
                 if ((this._TestLists == null)) {
                     this._TestLists = base.CreateObjectSet<TestList>("TestLists");
@@ -108,7 +108,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Tutor> Tutors {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Tutor> Tutors {
             get {
                 if ((this._Tutors == null)) {
                     this._Tutors = base.CreateObjectSet<Tutor>("Tutors");
@@ -119,7 +119,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<VitalSingList> VitalSingLists {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<VitalSingList> VitalSingLists {
             get {
                 if ((this._VitalSingLists == null)) {
                     this._VitalSingLists = base.CreateObjectSet<VitalSingList>("VitalSingLists");
@@ -130,7 +130,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<VitalSing> VitalSings {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<VitalSing> VitalSings {
             get {
                 if ((this._VitalSings == null)) {
                     this._VitalSings = base.CreateObjectSet<VitalSing>("VitalSings");
@@ -197,7 +197,7 @@ namespace MedicalLog.Domain.Entities {
     #endregion
     #region Métodos de Função
 
-        public global::System.Data.Objects.ObjectResult<TrackingStoredProcedure_Result> PatientTracking()
+        public global::System.Data.Entity.Core.Objects.ObjectResult<TrackingStoredProcedure_Result> PatientTracking()
         {
             return base.ExecuteFunction<TrackingStoredProcedure_Result>("PatientTracking");
         }
@@ -212,10 +212,10 @@ namespace MedicalLog.Domain.Entities {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Doctor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Doctor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Doctor : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Doctor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Criar um novo objeto Doctor.
         /// </summary>
@@ -233,7 +233,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdDoctor {
             get {
@@ -243,7 +243,7 @@ namespace MedicalLog.Domain.Entities {
                 if ((this._IdDoctor != value)) {
                     this.OnIdDoctorChanging(value);
                     this.ReportPropertyChanging("IdDoctor");
-                    this._IdDoctor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdDoctor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdDoctor");
                     this.OnIdDoctorChanged();
                 }
@@ -257,7 +257,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
             get {
@@ -266,7 +266,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnNameChanging(value);
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
                 this.OnNameChanged();
             }
@@ -278,7 +278,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName {
             get {
@@ -287,7 +287,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnLastNameChanging(value);
                 this.ReportPropertyChanging("LastName");
-                this._LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LastName");
                 this.OnLastNameChanged();
             }
@@ -299,7 +299,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Telephone {
             get {
@@ -308,7 +308,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnTelephoneChanging(value);
                 this.ReportPropertyChanging("Telephone");
-                this._Telephone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Telephone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Telephone");
                 this.OnTelephoneChanged();
             }
@@ -320,7 +320,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Celphone {
             get {
@@ -329,7 +329,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnCelphoneChanging(value);
                 this.ReportPropertyChanging("Celphone");
-                this._Celphone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Celphone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Celphone");
                 this.OnCelphoneChanged();
             }
@@ -341,7 +341,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Address {
             get {
@@ -350,7 +350,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnAddressChanging(value);
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
                 this.OnAddressChanged();
             }
@@ -362,7 +362,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Email {
             get {
@@ -371,7 +371,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnEmailChanging(value);
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
                 this.OnEmailChanged();
             }
@@ -383,7 +383,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Username {
             get {
@@ -392,7 +392,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnUsernameChanging(value);
                 this.ReportPropertyChanging("Username");
-                this._Username = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Username = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Username");
                 this.OnUsernameChanged();
             }
@@ -404,7 +404,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Passsword {
             get {
@@ -413,7 +413,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnPassswordChanging(value);
                 this.ReportPropertyChanging("Passsword");
-                this._Passsword = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Passsword = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Passsword");
                 this.OnPassswordChanged();
             }
@@ -428,17 +428,17 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Doctor", "EmergencyForm")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Doctor", "EmergencyForm")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EmergencyForm> EmergencyForms {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmergencyForm> EmergencyForms {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Doctor", "EmergencyForm");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Doctor", "EmergencyForm");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Doctor", "EmergencyForm", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmergencyForm>("MedicalLogModel.FK_PatientDetails_Doctor", "EmergencyForm", value);
                 }
             }
         }
@@ -449,10 +449,10 @@ namespace MedicalLog.Domain.Entities {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="EmergencyForm")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="EmergencyForm")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class EmergencyForm : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class EmergencyForm : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Criar um novo objeto EmergencyForm.
         /// </summary>
@@ -472,7 +472,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -482,7 +482,7 @@ namespace MedicalLog.Domain.Entities {
                 if ((this._Id != value)) {
                     this.OnIdChanging(value);
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                     this.OnIdChanged();
                 }
@@ -496,7 +496,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdPatient {
             get {
@@ -505,7 +505,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnIdPatientChanging(value);
                 this.ReportPropertyChanging("IdPatient");
-                this._IdPatient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdPatient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdPatient");
                 this.OnIdPatientChanged();
             }
@@ -517,7 +517,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> IdDoctor {
             get {
@@ -526,7 +526,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnIdDoctorChanging(value);
                 this.ReportPropertyChanging("IdDoctor");
-                this._IdDoctor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IdDoctor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IdDoctor");
                 this.OnIdDoctorChanged();
             }
@@ -538,7 +538,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Allergies {
             get {
@@ -547,7 +547,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnAllergiesChanging(value);
                 this.ReportPropertyChanging("Allergies");
-                this._Allergies = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Allergies = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Allergies");
                 this.OnAllergiesChanged();
             }
@@ -559,7 +559,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string HistoryActualDisease {
             get {
@@ -568,7 +568,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnHistoryActualDiseaseChanging(value);
                 this.ReportPropertyChanging("HistoryActualDisease");
-                this._HistoryActualDisease = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._HistoryActualDisease = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("HistoryActualDisease");
                 this.OnHistoryActualDiseaseChanged();
             }
@@ -580,7 +580,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Treatment {
             get {
@@ -589,7 +589,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnTreatmentChanging(value);
                 this.ReportPropertyChanging("Treatment");
-                this._Treatment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Treatment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Treatment");
                 this.OnTreatmentChanged();
             }
@@ -601,7 +601,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Symptoms {
             get {
@@ -610,7 +610,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnSymptomsChanging(value);
                 this.ReportPropertyChanging("Symptoms");
-                this._Symptoms = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Symptoms = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Symptoms");
                 this.OnSymptomsChanged();
             }
@@ -622,7 +622,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Date {
             get {
@@ -631,7 +631,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnDateChanging(value);
                 this.ReportPropertyChanging("Date");
-                this._Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Date");
                 this.OnDateChanged();
             }
@@ -643,7 +643,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool FormCompleted {
             get {
@@ -652,7 +652,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnFormCompletedChanging(value);
                 this.ReportPropertyChanging("FormCompleted");
-                this._FormCompleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FormCompleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FormCompleted");
                 this.OnFormCompletedChanged();
             }
@@ -664,7 +664,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SystemRevision {
             get {
@@ -673,7 +673,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnSystemRevisionChanging(value);
                 this.ReportPropertyChanging("SystemRevision");
-                this._SystemRevision = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._SystemRevision = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SystemRevision");
                 this.OnSystemRevisionChanged();
             }
@@ -685,7 +685,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SocialHistory {
             get {
@@ -694,7 +694,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnSocialHistoryChanging(value);
                 this.ReportPropertyChanging("SocialHistory");
-                this._SocialHistory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._SocialHistory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SocialHistory");
                 this.OnSocialHistoryChanged();
             }
@@ -706,7 +706,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PhysicalTest {
             get {
@@ -715,7 +715,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnPhysicalTestChanging(value);
                 this.ReportPropertyChanging("PhysicalTest");
-                this._PhysicalTest = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PhysicalTest = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PhysicalTest");
                 this.OnPhysicalTestChanged();
             }
@@ -727,7 +727,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Diagnostic {
             get {
@@ -736,7 +736,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnDiagnosticChanging(value);
                 this.ReportPropertyChanging("Diagnostic");
-                this._Diagnostic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Diagnostic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Diagnostic");
                 this.OnDiagnosticChanged();
             }
@@ -748,7 +748,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<byte> Disposition {
             get {
@@ -757,7 +757,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnDispositionChanging(value);
                 this.ReportPropertyChanging("Disposition");
-                this._Disposition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Disposition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Disposition");
                 this.OnDispositionChanged();
             }
@@ -769,7 +769,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DispositionDescription {
             get {
@@ -778,7 +778,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnDispositionDescriptionChanging(value);
                 this.ReportPropertyChanging("DispositionDescription");
-                this._DispositionDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DispositionDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DispositionDescription");
                 this.OnDispositionDescriptionChanged();
             }
@@ -793,16 +793,16 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Doctor", "Doctor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Doctor", "Doctor")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::MedicalLog.Domain.Entities.Doctor Doctor {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor").Value = value;
             }
         }
         /// <summary>
@@ -810,13 +810,13 @@ namespace MedicalLog.Domain.Entities {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::MedicalLog.Domain.Entities.Doctor> DoctorReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::MedicalLog.Domain.Entities.Doctor> DoctorReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::MedicalLog.Domain.Entities.Doctor>("MedicalLogModel.FK_PatientDetails_Doctor", "Doctor", value);
                 }
             }
         }
@@ -824,33 +824,33 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_LabTests", "LabTests")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_LabTests_LabTests", "LabTests")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LabTest> LabTests {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LabTest> LabTests {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_LabTests", "LabTests");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_LabTests", "LabTests");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_LabTests", "LabTests", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<LabTest>("MedicalLogModel.FK_LabTests_LabTests", "LabTests", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Patient", "Patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_PatientDetails_Patient", "Patient")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public global::MedicalLog.Domain.Entities.Patient Patient {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient").Value = value;
             }
         }
         /// <summary>
@@ -858,13 +858,13 @@ namespace MedicalLog.Domain.Entities {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::MedicalLog.Domain.Entities.Patient> PatientReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::MedicalLog.Domain.Entities.Patient> PatientReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<global::MedicalLog.Domain.Entities.Patient>("MedicalLogModel.FK_PatientDetails_Patient", "Patient", value);
                 }
             }
         }
@@ -872,17 +872,17 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings", "VitalSings")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings", "VitalSings")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VitalSing> VitalSings {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VitalSing> VitalSings {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings", "VitalSings");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings", "VitalSings");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings", "VitalSings", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings", "VitalSings", value);
                 }
             }
         }
@@ -893,10 +893,10 @@ namespace MedicalLog.Domain.Entities {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Insurance")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="Insurance")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Insurance : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class Insurance : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Criar um novo objeto Insurance.
         /// </summary>
@@ -910,7 +910,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdInsurance {
             get {
@@ -920,7 +920,7 @@ namespace MedicalLog.Domain.Entities {
                 if ((this._IdInsurance != value)) {
                     this.OnIdInsuranceChanging(value);
                     this.ReportPropertyChanging("IdInsurance");
-                    this._IdInsurance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdInsurance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdInsurance");
                     this.OnIdInsuranceChanged();
                 }
@@ -934,7 +934,7 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string InsuranceCompany {
             get {
@@ -943,7 +943,7 @@ namespace MedicalLog.Domain.Entities {
             set {
                 this.OnInsuranceCompanyChanging(value);
                 this.ReportPropertyChanging("InsuranceCompany");
-                this._InsuranceCompany = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._InsuranceCompany = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("InsuranceCompany");
                 this.OnInsuranceCompanyChanged();
             }
@@ -958,17 +958,17 @@ namespace MedicalLog.Domain.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Patient_Insurance", "Patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_Patient_Insurance", "Patient")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Patient> Patients {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Patient> Patients {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Patient>("MedicalLogModel.FK_Patient_Insurance", "Patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Patient>("MedicalLogModel.FK_Patient_Insurance", "Patient");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Patient>("MedicalLogModel.FK_Patient_Insurance", "Patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Patient>("MedicalLogModel.FK_Patient_Insurance", "Patient", value);
                 }
             }
         }

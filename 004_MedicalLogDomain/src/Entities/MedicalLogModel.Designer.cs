@@ -7,10 +7,10 @@ namespace MedicalLog.Domain.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="VitalSingList")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MedicalLogModel", Name="VitalSingList")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VitalSingList : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class VitalSingList : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -32,7 +32,7 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -46,7 +46,7 @@ namespace MedicalLog.Domain.Entities
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -59,7 +59,7 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String VitalSignName
         {
@@ -71,7 +71,7 @@ namespace MedicalLog.Domain.Entities
             {
                 OnVitalSignNameChanging(value);
                 ReportPropertyChanging("VitalSignName");
-                _VitalSignName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VitalSignName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VitalSignName");
                 OnVitalSignNameChanged();
             }
@@ -87,21 +87,21 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings1", "VitalSings")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("MedicalLogModel", "FK_VitalSings_VitalSings1", "VitalSings")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VitalSing> VitalSings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VitalSing> VitalSings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSings");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSings");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSings", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<VitalSing>("MedicalLogModel.FK_VitalSings_VitalSings1", "VitalSings", value);
                 }
             }
         }
@@ -116,10 +116,10 @@ namespace MedicalLog.Domain.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="MedicalLogModel", Name="TrackingStoredProcedure_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="MedicalLogModel", Name="TrackingStoredProcedure_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TrackingStoredProcedure_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class TrackingStoredProcedure_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -143,7 +143,7 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String name
         {
@@ -155,7 +155,7 @@ namespace MedicalLog.Domain.Entities
             {
                 OnnameChanging(value);
                 ReportPropertyChanging("name");
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
                 OnnameChanged();
             }
@@ -167,7 +167,7 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String lastName
         {
@@ -179,7 +179,7 @@ namespace MedicalLog.Domain.Entities
             {
                 OnlastNameChanging(value);
                 ReportPropertyChanging("lastName");
-                _lastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _lastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("lastName");
                 OnlastNameChanged();
             }
@@ -191,7 +191,7 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String identificationNumber
         {
@@ -203,7 +203,7 @@ namespace MedicalLog.Domain.Entities
             {
                 OnidentificationNumberChanging(value);
                 ReportPropertyChanging("identificationNumber");
-                _identificationNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _identificationNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("identificationNumber");
                 OnidentificationNumberChanged();
             }
@@ -215,7 +215,7 @@ namespace MedicalLog.Domain.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CurrentTime
         {
@@ -227,7 +227,7 @@ namespace MedicalLog.Domain.Entities
             {
                 OnCurrentTimeChanging(value);
                 ReportPropertyChanging("CurrentTime");
-                _CurrentTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CurrentTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CurrentTime");
                 OnCurrentTimeChanged();
             }
