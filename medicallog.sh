@@ -51,7 +51,7 @@ start() {
   db
   dotnet build MedicalLog.slnx
   local web="$ROOT/005_MedicalLogWebUI/src"
-  mkdir -p "$RUN/nginx" "$web/App_Data/Mail"
+  mkdir -p "$RUN/nginx" /tmp/medicallog-mail
   cat > "$RUN/nginx/nginx.conf" <<CONF
 daemon off;
 pid $RUN/nginx/nginx.pid;

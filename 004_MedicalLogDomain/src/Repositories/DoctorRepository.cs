@@ -1,4 +1,6 @@
+using System.Configuration;
 using System.Linq;
+using System.Net.Configuration;
 using System.Net.Mail;
 using MedicalLog.Domain.Entities;
 
@@ -60,7 +62,12 @@ namespace MedicalLog.Domain.Repositories
             message.To.Add(doctor.Email);
             message.Subject = "MedicalLog: recuperación de contraseña";
             message.Body = "Usuario: " + doctor.Username + "\nContraseña: " + doctor.Passsword;
-            new SmtpClient().Send(message);
+            SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            SmtpClient client = new SmtpClient();
+            // Mono's SmtpClient takes only the network settings from the config: delivery method and pickup folder are set here.
+            client.DeliveryMethod = settings.DeliveryMethod;
+            client.PickupDirectoryLocation = settings.SpecifiedPickupDirectory.PickupDirectoryLocation;
+            client.Send(message);
         }
 
         public IQueryable<Doctor> getDoctors()
