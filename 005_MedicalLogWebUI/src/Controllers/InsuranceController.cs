@@ -72,7 +72,7 @@ namespace MedicalLog.WebUI.Controllers
         public ActionResult Delete(Insurance insurance)
         {
             repo.DeleteInsurance(insurance.IdInsurance);
-            return RedirectToAction("Search", "Patient");
+            return RedirectToAction("SearchPatient", "Patient");
         }
     }
 }

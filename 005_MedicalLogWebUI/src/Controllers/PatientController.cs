@@ -4,6 +4,7 @@ using MedicalLog.WebUI.Models;
 using MedicalLog.Domain.Entities;
 using System.Web;
 using System;
+using System.Collections.Generic;
 
 namespace MedicalLog.WebUI.Controllers
 {
@@ -62,7 +63,12 @@ namespace MedicalLog.WebUI.Controllers
         [HttpGet]
         public ActionResult TrackPatient()
         {
-            return View();
+            List<TrackingViewModel> tracking = new List<TrackingViewModel>();
+            foreach (TrackingStoredProcedure_Result row in new TrackingDetailsRepository().getTracking())
+            {
+                tracking.Add(new TrackingViewModel(row.name, row.lastName, row.identificationNumber, row.CurrentTime.GetValueOrDefault()));
+            }
+            return View(tracking);
         }
 
         public Patient RemoveStringFormaters(Patient patient)

@@ -44,7 +44,6 @@ namespace MedicalLog.WebUI.Controllers
         private Patient GetPatient(FormCollection tutorPatientForm)
         {
             patient = new Patient();
-            patient.Insurance = new Insurance();
 
             patient.Name = tutorPatientForm[7];
             patient.LastName = tutorPatientForm[8];
