@@ -274,8 +274,6 @@ namespace MedicalLog.WebUI.Controllers
 
             foreach ( var varVitalS in viewModel.emergencyForm.VitalSings.OrderBy(x => x.Id).Select(x => x) )
             {
-                temp.Time = varVitalS.Date.Value;
-                 
                 if (varVitalS.VitalSingList.VitalSignName=="FC")
                 {
                     if (temp.FC == null)
@@ -349,6 +347,7 @@ namespace MedicalLog.WebUI.Controllers
                     }
                 }
 
+                temp.Time = varVitalS.Date.Value;
 
             }
 
