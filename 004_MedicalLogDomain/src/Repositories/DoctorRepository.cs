@@ -28,7 +28,7 @@ namespace MedicalLog.Domain.Repositories
 
         public Doctor UpdateDoctor(int pId)
         {
-            return _dbMedicalLog.Doctors.First(x => x.IdDoctor == pId);
+            return DetailDoctor(pId);
         }
 
         public void UpdateDoctor(Doctor oldDoctor)
@@ -40,7 +40,7 @@ namespace MedicalLog.Domain.Repositories
 
         public Doctor DeleteDoctor(int pId)
         {
-            return _dbMedicalLog.Doctors.First(x => x.IdDoctor == pId);
+            return DetailDoctor(pId);
         }
 
         public void DeleteDoctor(Doctor doctor)
