@@ -21,11 +21,6 @@ namespace MedicalLog.Tests
             Web.KeepAppConfig();
         }
 
-        static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 11);
-        }
-
         static int AddDoctor(params string[] form)
         {
             DoctorController controller = new DoctorController();
@@ -59,7 +54,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void LoginAcceptsOnlyTheDoctorsPassword()
         {
-            string user = Unique();
+            string user = Web.Unique();
             AddDoctor("Name", "Eva", "LastName", "Díaz", "Username", user, "Passsword", "clave");
 
             DoctorController wrong = new DoctorController();
@@ -82,7 +77,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void RecoverPasswordMailsItAndReturnsToLogin()
         {
-            string user = Unique();
+            string user = Web.Unique();
             AddDoctor("Name", "Eva", "LastName", "Díaz", "Username", user, "Passsword", "clave", "Email", user + "@hospital.test");
             Directory.CreateDirectory("/tmp/medicallog-test-mail");
 
@@ -127,7 +122,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void AddPatientStripsPhoneFormattingButNotWithoutName()
         {
-            string number = Unique();
+            string number = Web.Unique();
             PatientController empty = new PatientController();
             Assert.IsType<ViewResult>(empty.AddPatient(Web.Bind<PatientViewModel>(empty, "", "Patient.Name", "", "Patient.LastName", "Soto", "Patient.Active", "false")));
 
@@ -144,7 +139,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void GetPatientFindsByNumberWithDashesOrSaysNotFound()
         {
-            string number = Unique();
+            string number = Web.Unique();
             new PatientsRepository().AddPatient(new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = number, Active = true });
 
             Patient found = (Patient)new PatientController().GetPatient(number.Substring(0, 3) + "-" + number.Substring(3)).Data;
@@ -155,7 +150,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void UpdatePatientSavesEveryField()
         {
-            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", Telephone = "1", Celphone = "2", IdentificationNumber = Unique(), Active = true };
+            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", Telephone = "1", Celphone = "2", IdentificationNumber = Web.Unique(), Active = true };
             new PatientsRepository().AddPatient(patient);
 
             PatientController update = new PatientController();
@@ -171,7 +166,7 @@ namespace MedicalLog.Tests
         {
             Insurance insurance = new Insurance { InsuranceCompany = "Salud" };
             new InsuranceRepository().AddInsurance(insurance);
-            string name = "Niño " + Unique();
+            string name = "Niño " + Web.Unique();
             FormCollection form = new FormCollection();
             string[] values = { "Rosa", "Soto", "(809) 555-2222", "829", "Calle 5", "001-765", "",
                 name, "Soto", "(809) 555-3333", "829", "Calle 5", "01/02/2020", "402-" + name.Substring(5), "True", "", insurance.IdInsurance.ToString(), "True" };
@@ -188,7 +183,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void TrackPatientHandsTheTrackingRowsToItsView()
         {
-            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = Unique(), Active = true, ArrivalDate = DateTime.Now.AddMinutes(-30) };
+            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = Web.Unique(), Active = true, ArrivalDate = DateTime.Now.AddMinutes(-30) };
             new PatientsRepository().AddPatient(patient);
 
             var rows = (System.Collections.Generic.IEnumerable<TrackingViewModel>)((ViewResult)new PatientController().TrackPatient()).Model;

@@ -32,7 +32,7 @@ namespace MedicalLog.Tests
         {
             Doctor doctor = new Doctor { Name = "Eva", LastName = "Díaz" };
             new DoctorRepository().AddDoctor(doctor);
-            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = Guid.NewGuid().ToString("N"), Active = true };
+            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = Web.Unique(), Active = true };
             new PatientsRepository().AddPatient(patient);
 
             EmergencyFormController controller = new EmergencyFormController();
@@ -88,7 +88,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void SuggestionsAreEarlierDiagnosesStartingWithTheText()
         {
-            string prefix = "Dx" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string prefix = "Dx" + Web.Unique();
             AddForm(prefix + " neumonía");
 
             Assert.Equal(new[] { prefix + " neumonía" }, (IEnumerable<string>)((ViewResult)new EmergencyFormController().getSuggestions(prefix)).Model);

@@ -10,14 +10,9 @@ namespace MedicalLog.Tests
 {
     public class RepositoryTests
     {
-        static string Unique()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 11);
-        }
-
         static Patient NewPatient(bool active = true)
         {
-            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = Unique(), Active = active };
+            Patient patient = new Patient { Name = "Ana", LastName = "Pérez", IdentificationNumber = Web.Unique(), Active = active };
             new PatientsRepository().AddPatient(patient);
             return patient;
         }
@@ -63,7 +58,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void DoctorLogsInOnlyWithHisPasswordAndRecoversItByMail()
         {
-            string user = Unique();
+            string user = Web.Unique();
             new DoctorRepository().AddDoctor(new Doctor { Name = "Eva", LastName = "Díaz", Username = user, Passsword = "s3creta", Email = user + "@hospital.test" });
 
             Assert.True(new DoctorRepository().Login(user, "s3creta"));
@@ -93,9 +88,9 @@ namespace MedicalLog.Tests
         [Fact]
         public void TutorIsTiedToHisPatientFoundUpdatedAndDeleted()
         {
-            Patient patient = new Patient { Name = "Niño " + Unique(), LastName = "Pérez", Telephone = "8095550000", Active = true };
+            Patient patient = new Patient { Name = "Niño " + Web.Unique(), LastName = "Pérez", Telephone = "8095550000", Active = true };
             new PatientsRepository().AddPatient(patient);
-            Tutor tutor = new Tutor { Name = "Rosa", LastName = "Pérez", IdentificationNumber = Unique() };
+            Tutor tutor = new Tutor { Name = "Rosa", LastName = "Pérez", IdentificationNumber = Web.Unique() };
             new TutorRepository().AddTutor(tutor, patient);
 
             Assert.Equal(patient.Id, new TutorRepository().SearchTutor(tutor.IdentificationNumber).IdPatient);
@@ -123,7 +118,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void DiagnosticsAreSuggestedByPrefix()
         {
-            string prefix = "Dx" + Unique();
+            string prefix = "Dx" + Web.Unique();
             NewEmergencyForm(prefix + " fiebre");
             NewEmergencyForm(prefix + " fiebre");
             NewEmergencyForm("Otro " + prefix);
@@ -163,7 +158,7 @@ namespace MedicalLog.Tests
         [Fact]
         public void TestListIsAddedFoundAndDeleted()
         {
-            string name = "T" + Unique();
+            string name = "T" + Web.Unique();
             TestListRepository repo = new TestListRepository();
             repo.AddTestList(new TestList { TestName = name });
 

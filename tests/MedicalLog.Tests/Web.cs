@@ -16,7 +16,8 @@ namespace MedicalLog.Tests
     {
         // Mono's System.Web puts its own configuration system in place the first time HttpRuntime is touched
         // (Entity Framework does so once System.Web is loaded); outside a web host that system does not read
-        // App.config, so the tests put the one they started with back.
+        // App.config, so the tests put the one they started with back. The application path lets System.Web read
+        // its own sections (FormsAuthentication's) outside a host.
         static Web()
         {
             FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
@@ -29,6 +30,11 @@ namespace MedicalLog.Tests
 
         public static void KeepAppConfig()
         {
+        }
+
+        public static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 11);
         }
 
         // Binds a posted form the way MVC does before it calls the action, model state errors included.
