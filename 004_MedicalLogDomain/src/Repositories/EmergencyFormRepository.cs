@@ -23,7 +23,7 @@ namespace MedicalLog.Domain.Repositories
 
         public void DeleteEmergencyForm(int Id)
         {
-            EmergencyForm deletedEmergencyForm = _dbMedicalLog.EmergencyForms.First(x => x.Id == Id);
+            EmergencyForm deletedEmergencyForm = _dbMedicalLog.EmergencyForms.FirstOrDefault(x => x.Id == Id);
 
             if (deletedEmergencyForm != null)
             {

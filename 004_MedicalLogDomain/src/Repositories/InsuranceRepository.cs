@@ -19,7 +19,7 @@ namespace MedicalLog.Domain.Repositories
         }
         public void DeleteInsurance(int pId)
         {
-            Insurance deleteInsurance = _dbMedicalLog.Insurances.Where(x => x.IdInsurance == pId).First();
+            Insurance deleteInsurance = _dbMedicalLog.Insurances.Where(x => x.IdInsurance == pId).FirstOrDefault();
             if (deleteInsurance != null)
             {
                 _dbMedicalLog.Insurances.DeleteObject(deleteInsurance);

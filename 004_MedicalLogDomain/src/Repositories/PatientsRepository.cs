@@ -27,7 +27,7 @@ namespace MedicalLog.Domain.Repositories
         }
         public void DeletePatient(int id,string confirmation)
         {                    
-            Patient delPatient = _dbMedicalLog.Patients.First(p => p.Id == id);
+            Patient delPatient = _dbMedicalLog.Patients.FirstOrDefault(p => p.Id == id);
             if (delPatient != null)
             {
                 _dbMedicalLog.Patients.DeleteObject(delPatient);

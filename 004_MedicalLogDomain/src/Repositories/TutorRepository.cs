@@ -25,7 +25,7 @@ namespace MedicalLog.Domain.Repositories
 
         public void DeleteTutor(int Id)
         {
-            Tutor deletedTutor = _dbMedicalLog.Tutors.Where(x => x.IdTutor == Id).First();
+            Tutor deletedTutor = _dbMedicalLog.Tutors.Where(x => x.IdTutor == Id).FirstOrDefault();
 
             if (deletedTutor != null)
             {

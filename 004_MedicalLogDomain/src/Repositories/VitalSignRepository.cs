@@ -30,7 +30,7 @@ namespace MedicalLog.Domain.Repositories
         }
         public void DeleteVitalSign(int pId)
         {
-            VitalSing deleteVitalSign = _dbMedicalLog.VitalSings.First(x => x.Id == pId);
+            VitalSing deleteVitalSign = _dbMedicalLog.VitalSings.FirstOrDefault(x => x.Id == pId);
             if (deleteVitalSign != null)
             {
                 _dbMedicalLog.VitalSings.DeleteObject(deleteVitalSign);
