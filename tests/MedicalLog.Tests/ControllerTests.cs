@@ -120,7 +120,7 @@ namespace MedicalLog.Tests
         }
 
         [Fact]
-        public void AddPatientStripsPhoneFormattingButNotWithoutName()
+        public void AddPatientStripsPhoneFormattingTakesNoPhonesButNotWithoutName()
         {
             string number = Web.Unique();
             PatientController empty = new PatientController();
@@ -134,6 +134,11 @@ namespace MedicalLog.Tests
             Patient saved = new PatientsRepository().SearchPatient("402" + number);
             Assert.Equal(new[] { "8095551234", "8295559876" }, new[] { saved.Telephone, saved.Celphone });
             Assert.True(saved.Active);
+
+            PatientController noPhones = new PatientController();
+            Assert.Equal("/searchPatient", Web.Redirect(noPhones.AddPatient(Web.Bind<PatientViewModel>(noPhones, "", "Patient.Name", "Luz", "Patient.LastName", "Soto",
+                "Patient.IdentificationNumber", "403-" + number, "Patient.Active", "false"))));
+            Assert.Null(new PatientsRepository().SearchPatient("403" + number).Telephone);
         }
 
         [Fact]

@@ -73,17 +73,17 @@ namespace MedicalLog.WebUI.Controllers
 
         public Patient RemoveStringFormaters(Patient patient)
         {
-            patient.Telephone = patient.Telephone.Replace("(", "");
-            patient.Telephone = patient.Telephone.Replace(")", "");
-            patient.Telephone = patient.Telephone.Replace("-", "");
-            patient.Telephone = patient.Telephone.Replace(" ", "");
+            patient.Telephone = patient.Telephone?.Replace("(", "");
+            patient.Telephone = patient.Telephone?.Replace(")", "");
+            patient.Telephone = patient.Telephone?.Replace("-", "");
+            patient.Telephone = patient.Telephone?.Replace(" ", "");
 
-            patient.Celphone = patient.Celphone.Replace("(", "");
-            patient.Celphone = patient.Celphone.Replace(")", "");
-            patient.Celphone = patient.Celphone.Replace("-", "");
-            patient.Celphone = patient.Celphone.Replace(" ", "");
+            patient.Celphone = patient.Celphone?.Replace("(", "");
+            patient.Celphone = patient.Celphone?.Replace(")", "");
+            patient.Celphone = patient.Celphone?.Replace("-", "");
+            patient.Celphone = patient.Celphone?.Replace(" ", "");
 
-            patient.IdentificationNumber = patient.IdentificationNumber.Replace("-", "");
+            patient.IdentificationNumber = patient.IdentificationNumber?.Replace("-", "");
 
             return patient;
         }
