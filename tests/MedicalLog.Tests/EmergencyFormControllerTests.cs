@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
+using System.Web;
 using System.Web.Mvc;
+using System.Web.Routing;
 using MedicalLog.Domain.Entities;
 using MedicalLog.Domain.Repositories;
 using MedicalLog.WebUI.Controllers;
@@ -17,6 +21,41 @@ namespace MedicalLog.Tests
         public EmergencyFormControllerTests()
         {
             Web.KeepAppConfig();
+        }
+
+        // A request with no cookie, form or query values, as a plain link or another site's page sends it.
+        class BareRequest : HttpRequestBase
+        {
+            readonly string method;
+            public BareRequest(string method) { this.method = method; }
+            public override string HttpMethod { get { return method; } }
+            public override string ApplicationPath { get { return "/"; } }
+            public override NameValueCollection Headers { get { return new NameValueCollection(); } }
+            public override NameValueCollection Form { get { return new NameValueCollection(); } }
+            public override NameValueCollection QueryString { get { return new NameValueCollection(); } }
+            public override HttpCookieCollection Cookies { get { return new HttpCookieCollection(); } }
+        }
+
+        class BareContext : HttpContextBase
+        {
+            readonly HttpRequestBase request;
+            public BareContext(string method) { request = new BareRequest(method); }
+            public override HttpRequestBase Request { get { return request; } }
+        }
+
+        static bool InvokeDeleteRow(string method)
+        {
+            ControllerContext context = new ControllerContext(new BareContext(method), new RouteData(), new EmergencyFormController());
+            // The anti-forgery check reads the current request itself.
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/EmergencyForm/DeleteRowVS", ""), new HttpResponse(new StringWriter()));
+            try
+            {
+                return new ControllerActionInvoker().InvokeAction(context, "DeleteRowVS");
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
         }
 
         static List<string> Row(string index, string time, string value)
@@ -95,11 +134,13 @@ namespace MedicalLog.Tests
         }
 
         [Fact]
-        public void DeleteRowRemovesTheSixVitalSignsOfTheRow()
+        public void DeleteRowRemovesTheSixVitalSignsOfTheRowOnlyOnAPostWithTheFormsToken()
         {
             EmergencyForm form = AddForm("Fiebre");
             Dictionary<string, int> row = form.VitalSings.Where(v => v.Date.Value.Hour == 10).ToDictionary(v => v.VitalSingList.VitalSignName, v => v.Id);
 
+            Assert.False(InvokeDeleteRow("GET"));
+            Assert.ThrowsAny<HttpException>(() => InvokeDeleteRow("POST"));
             new EmergencyFormController().DeleteRowVS(row["TA"], row["FC"], row["FR"], row["TEMP"], row["SATO2"], row["GLICEMIA"]);
 
             Assert.Equal(new[] { 11 }, new EmergencyFormRepository().DetailEmergencyForm(form.Id).VitalSings.Select(v => v.Date.Value.Hour).Distinct());

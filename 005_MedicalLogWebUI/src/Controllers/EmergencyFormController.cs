@@ -475,6 +475,8 @@ namespace MedicalLog.WebUI.Controllers
 
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public void DeleteRowVS(int TA, int FC, int FR, int Temp, int SatO2, int Glicemia)
         {
             VitalSignRepository repoVS = new VitalSignRepository();
