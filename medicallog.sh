@@ -35,7 +35,7 @@ db() {
   for name in medicallog medicallog_test; do
     if [ -z "$(sql -N -e "SHOW DATABASES LIKE '$name'")" ]; then
       sql -e "CREATE DATABASE $name CHARACTER SET utf8mb4"
-      sql "$name" < 004_MedicalLogDomain/Database/MedicalLog.sql
+      sql "$name" < MedicalLog.Domain/Database/MedicalLog.sql
     fi
   done
 }
@@ -50,7 +50,7 @@ test() {
 start() {
   db
   dotnet build MedicalLog.slnx
-  local web="$ROOT/005_MedicalLogWebUI/src"
+  local web="$ROOT/MedicalLog.WebUI"
   mkdir -p "$RUN/nginx" /tmp/medicallog-mail
   cat > "$RUN/nginx/nginx.conf" <<CONF
 daemon off;
