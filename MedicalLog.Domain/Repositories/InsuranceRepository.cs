@@ -28,8 +28,7 @@ namespace MedicalLog.Domain.Repositories
         }
         public Insurance DetailInsurance(int pId)
         {
-            var insurance = _dbMedicalLog.Insurances.First(x => x.IdInsurance == pId);
-            return insurance;
+            return _dbMedicalLog.Insurances.First(x => x.IdInsurance == pId);
         }
         public void UpdateInsurance(Insurance oldInsurance)
         {
@@ -40,8 +39,7 @@ namespace MedicalLog.Domain.Repositories
 
         public Insurance SearchInsurance(int pId)
         {
-            var insurance = _dbMedicalLog.Insurances.First(x => x.IdInsurance == pId);
-            return insurance;
+            return _dbMedicalLog.Insurances.First(x => x.IdInsurance == pId);
         }
         public List<Insurance> GetInsurances()
         {

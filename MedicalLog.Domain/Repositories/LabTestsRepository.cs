@@ -24,15 +24,11 @@ namespace MedicalLog.Domain.Repositories
 
         public LabTest getLabTest(int id)
         {
-            LabTest test = _dbMedicalLog.LabTests.First(x => x.Id == id);               
-            return test;
+            return _dbMedicalLog.LabTests.First(x => x.Id == id);
         }
         public IQueryable<LabTest> getLabTests()
         {
-            IQueryable<LabTest> lTests = from x in _dbMedicalLog.LabTests
-                                         select x;
-            
-            return lTests;
+            return _dbMedicalLog.LabTests;
         }
 
     }

@@ -22,8 +22,7 @@ namespace MedicalLog.Domain.Repositories
 
         public Patient DeletePatient(int id)
         {
-            var deletePatient = _dbMedicalLog.Patients.First(p => p.Id == id);
-            return deletePatient;
+            return _dbMedicalLog.Patients.First(p => p.Id == id);
         }
         public void DeletePatient(int id,string confirmation)
         {                    
@@ -37,19 +36,17 @@ namespace MedicalLog.Domain.Repositories
 
         public Patient DetailPatient(int id)
         {
-            Patient details = _dbMedicalLog.Patients.First(p => p.Id == id);            
-            return details;
+            return _dbMedicalLog.Patients.First(p => p.Id == id);
         }
 
 
         public Patient UpdatePatient(int id)
         {
-            Patient update =_dbMedicalLog.Patients.First(p => p.Id == id);
-            return update;
+            return _dbMedicalLog.Patients.First(p => p.Id == id);
         }
         public void UpdatePatient(Patient patient)
         {
-            Patient updatedPatient = _dbMedicalLog.Patients.FirstOrDefault(p => p.Id == patient.Id);
+            _dbMedicalLog.Patients.FirstOrDefault(p => p.Id == patient.Id);
             _dbMedicalLog.Patients.ApplyCurrentValues(patient);
             _dbMedicalLog.SaveChanges ();
         }

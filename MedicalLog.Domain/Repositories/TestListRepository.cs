@@ -56,7 +56,7 @@ namespace MedicalLog.Domain.Repositories
         public IQueryable<TestList> getTests()
 
         {
-            return _dbMedicalLog.TestLists.Select(x => x);
+            return _dbMedicalLog.TestLists;
         }
     }
 }

@@ -38,15 +38,13 @@ namespace MedicalLog.Domain.Repositories
         public Tutor DetailTutor(int Id)
 
         {
-            Tutor _tutor = _dbMedicalLog.Tutors.First(x => x.IdTutor == Id); 
-               
-            return _tutor;
+            return _dbMedicalLog.Tutors.First(x => x.IdTutor == Id);
         }
 
         public void UpdateTutor(Tutor oldTutor)
         {
 
-            Tutor _oldTutor = _dbMedicalLog.Tutors.FirstOrDefault(x => x.IdTutor == oldTutor.IdTutor);
+            _dbMedicalLog.Tutors.FirstOrDefault(x => x.IdTutor == oldTutor.IdTutor);
         
             _dbMedicalLog.Tutors.ApplyCurrentValues(oldTutor);
           
@@ -54,9 +52,7 @@ namespace MedicalLog.Domain.Repositories
         }
         public Tutor SearchTutor(string pId)
         {
-            Tutor _oldTutor = _dbMedicalLog.Tutors.First(x => x.IdentificationNumber == pId);
-
-            return _oldTutor;
+            return _dbMedicalLog.Tutors.First(x => x.IdentificationNumber == pId);
         }
         
     }

@@ -19,8 +19,7 @@ namespace MedicalLog.Domain.Repositories
         }
         public VitalSing Detail(int pId)
         {
-            var detail = _dbMedicalLog.VitalSings.First(x => x.Id == pId);
-            return detail;
+            return _dbMedicalLog.VitalSings.First(x => x.Id == pId);
         }
         public void UpdateVitalSign(VitalSing oldVitalSign)
         {

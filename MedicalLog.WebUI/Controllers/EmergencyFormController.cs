@@ -48,7 +48,7 @@ namespace MedicalLog.WebUI.Controllers
                 });
             }
 
-            ViewData["DoctorInformation"] = DoctorInformation.AsEnumerable();
+            ViewData["DoctorInformation"] = DoctorInformation;
 
             return View(viewModel);
         }
@@ -213,7 +213,7 @@ namespace MedicalLog.WebUI.Controllers
                 });
             }
 
-            ViewData["DoctorInformation"] = DoctorInformation.AsEnumerable();
+            ViewData["DoctorInformation"] = DoctorInformation;
 
             viewModel.patient = viewModel.emergencyForm.Patient;
             viewModel.doctor = viewModel.emergencyForm.Doctor;
@@ -272,7 +272,7 @@ namespace MedicalLog.WebUI.Controllers
             VitalSignsViewModel temp = new VitalSignsViewModel();
 
 
-            foreach ( var varVitalS in viewModel.emergencyForm.VitalSings.OrderBy(x => x.Id).Select(x => x) )
+            foreach ( var varVitalS in viewModel.emergencyForm.VitalSings.OrderBy(x => x.Id) )
             {
                 if (varVitalS.VitalSingList.VitalSignName=="FC")
                 {
@@ -468,10 +468,7 @@ namespace MedicalLog.WebUI.Controllers
 
         public ActionResult getSuggestions(string pText)
         {
-            var list = EFrepo.getDiagnostic(pText);
-
-
-            return View(list.AsEnumerable());
+            return View(EFrepo.getDiagnostic(pText));
 
         }
 

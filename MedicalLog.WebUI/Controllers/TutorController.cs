@@ -54,7 +54,7 @@ namespace MedicalLog.WebUI.Controllers
             patient.IdentificationNumber = tutorPatientForm[13];
             patient.Gender = tutorPatientForm[14] == "True" ? true : false;
             patient.Passport = tutorPatientForm[15];
-            patient.IdInsurance = (int)Convert.ToInt16(tutorPatientForm[16]);
+            patient.IdInsurance = Convert.ToInt16(tutorPatientForm[16]);
             patient.Active = tutorPatientForm[17] == "True" ? true : false;
 
             return patient;

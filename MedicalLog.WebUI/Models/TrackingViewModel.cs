@@ -8,11 +8,11 @@ namespace MedicalLog.WebUI.Models
         public int CurrentTime;
         public TrackingViewModel() { }
 
-        public TrackingViewModel(string pName, string pLastName, string pIdetificationNumber, int pCurrentTime)
+        public TrackingViewModel(string pName, string pLastName, string pIdentificationNumber, int pCurrentTime)
         {
             this.Name = pName;
             this.LastName = pLastName;
-            this.IdentificationNumber = pIdetificationNumber;
+            this.IdentificationNumber = pIdentificationNumber;
             this.CurrentTime = pCurrentTime;
         }
     }
